@@ -107,12 +107,7 @@ namespace DALSATIA
             {
                 if (cmbSelect.Text != "所有列")      //指定列查找
                 {
-                    nRowstart = dtGrdView.CurrentCell.RowIndex;       //当前的行数
-                    // On the last row the start row is not advanced.
-                    if ((nRowstart + 1) <= dtGrdView.Rows.Count - 1)  //所选定的行数如果小于当前的行
-                    {
-                        nRowstart = nRowstart + 1;                  //开始行数
-                    }
+                    nRowstart = dtGrdView.CurrentCell.RowIndex + 1;       //当前行的下一行
                 }
                 else //所有列查找
                 {
@@ -128,11 +123,8 @@ namespace DALSATIA
                     }
                     else                     //如果所指向的列数已经大于或等于grid的列数的了呢？
                     {
-                        nRowstart = dtGrdView.CurrentCell.RowIndex;       //当前的行数
-                        if ((nRowstart + 1) <= dtGrdView.Rows.Count - 1)  //所选定的行数如果小于当前的行
-                        {
-                            nRowstart = nRowstart + 1;                  //开始行数
-                        }
+                        nRowstart = dtGrdView.CurrentCell.RowIndex + 1;   //下一行，从第一列开始
+                        ncolStart = 0;
                     }
                 }
             }
@@ -144,9 +136,8 @@ namespace DALSATIA
                     if (cmbcase.Checked == true)     //精确查找
                     {
                         // Exact match compares whole strings with case. Partial match lowercases
-                        // both sides. Every scanned cell is turned into a string, so each needs a
-                        // Value.
-                        if (dtGrdView.Rows[i].Cells[j].Value.ToString() == txtSelect.Text)
+                        // both sides. An empty cell reads as empty text.
+                        if (Convert.ToString(dtGrdView.Rows[i].Cells[j].Value) == txtSelect.Text)
                         {
                             f = true;
                         }
@@ -157,7 +148,7 @@ namespace DALSATIA
                     }
                     else         //模糊查找
                     {
-                        if (dtGrdView.Rows[i].Cells[j].Value.ToString().ToLower().IndexOf(txtSelect.Text.ToLower()) != -1)
+                        if (Convert.ToString(dtGrdView.Rows[i].Cells[j].Value).ToLower().IndexOf(txtSelect.Text.ToLower()) != -1)
                         {
                             f = true;
                         }
@@ -220,7 +211,7 @@ namespace DALSATIA
                 {
                     if (cmbcase.Checked == true)     //精确查找
                     {
-                        if (dtGrdView.Rows[i].Cells[j].Value.ToString() == txtSelect.Text)
+                        if (Convert.ToString(dtGrdView.Rows[i].Cells[j].Value) == txtSelect.Text)
                         {
                             f = true;
                         }
@@ -231,7 +222,7 @@ namespace DALSATIA
                     }
                     else         //模糊查找
                     {
-                        if (dtGrdView.Rows[i].Cells[j].Value.ToString().ToLower().IndexOf(txtSelect.Text.ToLower()) != -1)
+                        if (Convert.ToString(dtGrdView.Rows[i].Cells[j].Value).ToLower().IndexOf(txtSelect.Text.ToLower()) != -1)
                         {
                             f = true;
                         }
@@ -241,8 +232,7 @@ namespace DALSATIA
                         }
                     }
                     lFind = f;
-                    // updAmount counts matching cells, not rows. In all-columns mode a row that
-                    // matches in 2 columns adds 2 and is written twice.
+                    // updAmount counts rows: a matching row is counted and written once.
                     if (f == true)
                     {
                         updAmount += 1;
@@ -251,6 +241,7 @@ namespace DALSATIA
                         dtGrdView.Rows[i].Cells[colIndex].Value = txtUpdateValue.Text;
                         //在表格中选中行
                         oparentForm.BindingContext[dtGrdView.DataSource, dtGrdView.DataMember].Position = i;
+                        break;
                     }
                 }
                

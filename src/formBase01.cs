@@ -9,7 +9,7 @@ namespace DALSATIA
 	/// <summary>
 	/// Summary description for formBase.
 	/// </summary>
-	public class formBase01 : QuadeLor.formBaseDefault, LoadState.IfLoad
+	public class formBase01 : DALSATIA.formBaseDefault, LoadState.IfLoad
 	{
 
 		private int             _RecId;

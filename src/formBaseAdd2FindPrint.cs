@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms; 
-using DalberoLib;
-using PublicVar;
 
 namespace  DALSATIA 
 {
@@ -32,17 +30,17 @@ namespace  DALSATIA
 		private void InitializeComponent()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager( typeof(formBaseAdd2FindPrint ) );
-			this.toolButtonExit1 = new DalberoLib.ToolButtonExit();
+			this.toolButtonExit1 = new DALSATIA.ToolButtonExit();
 			this.groupBox1 = new System.Windows.Forms.GroupBox();
-			this.toolButtonDelete1 = new DalberoLib.ToolButtonDelete();
-			this.toolButtonEdit1 = new DalberoLib.ToolButtonEdit();
-			this.toolButtonNew1 = new DalberoLib.ToolButtonNew();
+			this.toolButtonDelete1 = new DALSATIA.ToolButtonDelete();
+			this.toolButtonEdit1 = new DALSATIA.ToolButtonEdit();
+			this.toolButtonNew1 = new DALSATIA.ToolButtonNew();
 			this.groupBox2 = new System.Windows.Forms.GroupBox();
-			this.toolButtonDelete2 = new DalberoLib.ToolButtonDelete();
-			this.toolButtonEdit2 = new DalberoLib.ToolButtonEdit();
-			this.toolButtonNew2 = new DalberoLib.ToolButtonNew();
-			this.toolButtonFind1 = new DalberoLib.ToolButtonFind();
-			this.toolButtonOutPut1 = new DalberoLib.ToolButtonOutPut();
+			this.toolButtonDelete2 = new DALSATIA.ToolButtonDelete();
+			this.toolButtonEdit2 = new DALSATIA.ToolButtonEdit();
+			this.toolButtonNew2 = new DALSATIA.ToolButtonNew();
+			this.toolButtonFind1 = new DALSATIA.ToolButtonFind();
+			this.toolButtonOutPut1 = new DALSATIA.ToolButtonOutPut();
 			this.UserArea.SuspendLayout();
 			this.toolsPanel1.SuspendLayout();
 			this.groupBox1.SuspendLayout();

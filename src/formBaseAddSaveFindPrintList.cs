@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DalberoLib;
-using PublicVar;
 namespace DALSATIA
 {
     /// <summary>

@@ -4,9 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;  
 
-using DalberoLib;
-using PublicVar;
-using FilterDesign;
 using AccessWeb;
 using DALSATIA;
 

@@ -192,12 +192,10 @@ namespace DALSATIA
             // indicator starts here unless the caller sets dtPara before the form loads.
             if (dtPara == null)
             {
-                loadState1.start();
+                loadState1.start(this);
             }
             else
             {
-                // Data is displayed only when dtPara was supplied; otherwise the loading indicator
-                // stays in its place.
                 DisplayData();
             }
         }

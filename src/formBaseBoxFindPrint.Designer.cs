@@ -1,4 +1,3 @@
-using CCS2011;
 
 namespace DALSATIA
 {
@@ -137,6 +136,7 @@ namespace DALSATIA
             this.toolButtonOutPut1.Name = "toolButtonOutPut1";
             this.toolButtonOutPut1.Size = new System.Drawing.Size(94, 42);
             this.toolButtonOutPut1.TabIndex = 7;
+            this.toolButtonOutPut1.Click += new System.EventHandler(this.toolButtonOutPut1_Click);
             // 
             // formBaseBoxFindPrint
             // 

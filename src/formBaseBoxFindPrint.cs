@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data;
 
 using Microsoft.Office.Interop;
-using CCS2011;
 using DALSATIA;
 
 namespace DALSATIA
@@ -74,12 +73,21 @@ namespace DALSATIA
 
         private void toolButtonFind1_Click(object sender, EventArgs e)
         {
+            toolsPanel1.ToolsSeek();
+        }
+
+        private void toolButtonOutPut1_Click(object sender, EventArgs e)
+        {
+            toolsPanel1.ToolsOutPut();
         }
 
         private void toolButtonExit1_Click(object sender, EventArgs e)
         {
-            // Closing goes through the toolbar panel rather than this form directly.
-            toolsPanel1.ToolsEixt();
+            // The dialog closes only when the toolbar panel agrees.
+            if (toolsPanel1.ToolsEixt())
+            {
+                Exit();
+            }
         }
     }
 }

@@ -9,10 +9,7 @@ using System.Drawing.Imaging;
 using System.Drawing.Text;
 using System.Windows.Forms;
 using System.Windows.Forms.ComponentModel;
-using DalberoPublic;
-using DalberoPublicFunction;
 using AccessWeb;
-using DalberoExcel;
 namespace DALSATIA
 {
 	public class formBaseBoxSaveExit : formBaseBox

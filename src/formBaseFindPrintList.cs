@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using System.Net.Sockets;
 using System.Data.SqlClient;
-using DalberoLib;
 
 
 namespace DALSATIA

@@ -86,6 +86,7 @@ namespace DALSATIA
             this.buttonSave1.Name = "buttonSave1";
             this.buttonSave1.Size = new System.Drawing.Size(75, 35);
             this.buttonSave1.TabIndex = 3;
+            this.buttonSave1.Click += new System.EventHandler(this.buttonSave1_Click);
             // 
             // toolButtonExit1
             // 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DALSATIA;
 using System.Runtime.InteropServices;
-using DALSATIA.PublicVar;
 
 namespace DALSATIA
 {
@@ -89,6 +88,11 @@ namespace DALSATIA
         {
             // Returns 0 unless a derived screen supplies the current record id.
             return 0;
+        }
+
+        private void buttonSave1_Click(object sender, System.EventArgs e)
+        {
+            this.toolsPanel1.ToolsSave();
         }
 
         private void toolButtonExit1_Click(object sender, System.EventArgs e)

@@ -7,8 +7,6 @@ using System.Drawing;
 using System.Drawing.Design;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using DalberoLib;
-using PublicVar;
 using AccessWeb;
 using System.Windows.Forms;
 using Microsoft.Office.Interop.Excel;

@@ -185,11 +185,6 @@ namespace DALSATIA
             //导出列名
             for (i = 0; i <= mGridToExcel.ColumnCount - 1; i++)
             {
-                // The progress bar was initialised with the row count but is stepped by column
-                // index here. The "set" branch ignores values above Maximum, so extra columns
-                // cause no error.
-                showMessage("set", (i + 1).ToString());
-
                 if (mGridToExcel.Columns[i].Visible)
                 {
                     tColCount = tColCount + 1;
@@ -213,6 +208,7 @@ namespace DALSATIA
 
             for (i = 0; i <= mGridToExcel.Rows.Count - 1; i++)
             {
+                showMessage("set", (i + 1).ToString());
                 showMessage("show", "总记录数：" + tRowCount.ToString().Trim() + "，已导入记录数：" + Convert.ToString(i + 1).Trim());
                 tColCount = 0;
 
@@ -311,7 +307,7 @@ namespace DALSATIA
                 // it.
                 foreach (DataGridViewCell j in i.Cells)
                 {
-                    strLine = strLine + j.Value.ToString() + ",";
+                    strLine = strLine + Convert.ToString(j.Value) + ",";
                 }
                 if (strLine.Length > 0)
                 {

@@ -1,0 +1,6 @@
+namespace DALSATIA
+{
+    public class ToolButtonNew : ToolButton
+    {
+    }
+}
