@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -210,10 +211,24 @@ namespace DALSATIA.Tests
                 Button(tScreen, "关闭").PerformClick();
                 Assert.True(tScreen.IsDisposed);
             }
+        }
 
-            Screen tAtRest = Show(new Screen());
-            Button(tAtRest, "关闭").PerformClick();
-            Assert.True(tAtRest.IsDisposed);
+        [Theory]
+        [InlineData(typeof(formBaseAddSaveFindPrint))]
+        [InlineData(typeof(formBaseAddSaveFindPrintList))]
+        [InlineData(typeof(formBaseAddFindPrint))]
+        [InlineData(typeof(formBaseAddFindPrintList))]
+        [InlineData(typeof(formBaseFindPrint))]
+        [InlineData(typeof(formBaseFindPrintList))]
+        [InlineData(typeof(formBaseUserRights))]
+        [InlineData(typeof(formBaseAdd2FindPrint))]
+        [InlineData(typeof(formBaseBoxAddSaveFindPrint))]
+        [InlineData(typeof(formBaseSave))]
+        public void CloseAtRestClosesEveryScreen(Type tType)
+        {
+            Form tScreen = Show((Form)Activator.CreateInstance(tType));
+            Button(tScreen, "关闭").PerformClick();
+            Assert.True(tScreen.IsDisposed);
         }
     }
 }
