@@ -60,9 +60,8 @@ namespace DALSATIA
 
         public void showForm(Form tForm)
         {
-            // Re-parents the child form's window into UserArea through Win32 SetParent, so the
-            // child is drawn and clipped inside the work area rather than registered in its
-            // Controls collection.
+            // Re-parents the child form's window into UserArea through Class_Win32.SetParent, so
+            // the child is drawn and clipped inside the work area.
             Class_Win32.SetParent(tForm.Handle, this.UserArea.Handle);
             tForm.Show();
         }
