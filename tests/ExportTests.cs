@@ -13,8 +13,7 @@ namespace DALSATIA.Tests
 
         public ExportTests()
         {
-            mDir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
-            Directory.SetCurrentDirectory(mDir);
+            mDir = InNewDirectory();
         }
 
         /// <summary>

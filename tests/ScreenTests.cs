@@ -167,8 +167,7 @@ namespace DALSATIA.Tests
         [Fact]
         public void ExportOpensTheExportDialogOverTheScreensGrid()
         {
-            string tDir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
-            Directory.SetCurrentDirectory(tDir);
+            string tDir = InNewDirectory();
             Screen tScreen = new Screen { Text = "goods" };
             tScreen.UserArea.Controls.Add(Grid("goods", "A1,pen,3", "A2,ink,5"));
             Show(tScreen);

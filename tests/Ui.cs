@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -26,6 +27,16 @@ namespace DALSATIA.Tests
             tForm.Show();
             Application.DoEvents();
             return tForm;
+        }
+
+        /// <summary>
+        /// Makes a new empty folder the current directory, where the exports write, and returns it.
+        /// </summary>
+        protected static string InNewDirectory()
+        {
+            string tDir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            Directory.SetCurrentDirectory(tDir);
+            return tDir;
         }
 
         /// <summary>
