@@ -321,7 +321,7 @@ namespace DALSATIA
             }
             else
             {
-                RowIndex= dtGrdView.CurrentCell.RowIndex;
+                RowIndex= dtGrdView.CurrentCell == null ? -1 : dtGrdView.CurrentCell.RowIndex;
             }
             if (RowIndex < 0)
                 return;

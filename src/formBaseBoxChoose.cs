@@ -116,11 +116,11 @@ namespace DALSATIA
         public delegate void mydelegate(List<String> str);
         /// <summary>
         /// Sends RestValue, not ChooseValue, to every subscribed handler in the order they were
-        /// added.
+        /// added; with no handler it does nothing.
         /// </summary>
         public void Return()
         {
-            this.b(this.RestValue);
+            this.b?.Invoke(this.RestValue);
         }
         #region 事件
 

@@ -157,8 +157,8 @@ namespace DALSATIA
         public void Return()
         {
             // Subscribers receive RestValue, not ChooseValue, so whatever fills the result must
-            // fill RestValue.
-            myevent(RestValue);
+            // fill RestValue. With no subscriber nothing is raised.
+            myevent?.Invoke(RestValue);
         }
         /// <summary>
         /// 选择

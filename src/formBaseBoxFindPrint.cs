@@ -63,9 +63,8 @@ namespace DALSATIA
         #endregion
         public void Return()
         {
-            // Raising the event throws NullReferenceException if no caller has subscribed, so
-            // subscribe before Return is called.
-            myevent(RestValue);
+            // With no subscriber nothing is raised.
+            myevent?.Invoke(RestValue);
         }
         private void buttonSelect1_Click(object sender, EventArgs e)
         {

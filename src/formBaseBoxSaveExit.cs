@@ -67,9 +67,9 @@ namespace DALSATIA
         }
         public void Return()
         {
-            // With no handler attached, f is null and this call throws NullReferenceException; the
-            // whole RestValue list is passed to every handler.
-            f(RestValue);
+            // With no handler attached, f is null and nothing is raised; the whole RestValue list is
+            // passed to every handler.
+            f?.Invoke(RestValue);
         }
 		private System.ComponentModel.IContainer components;
 		public ButtonSelect buttonSelect1;

@@ -289,39 +289,43 @@ namespace DALSATIA
             // Encoding.Default writes in the machine's ANSI code page. Append mode has no effect
             // here because the file was just deleted.
             StreamWriter sw = new StreamWriter(cFilePath, true, Encoding.Default);
-
-            string strLine = "";
-
-            int tCount = 0;
-
-            showMessage("init", mGridToExcel.Rows.Count.ToString());
-
-            foreach (DataGridViewRow i in mGridToExcel.Rows)
+            try
             {
-                tCount = tCount + 1;
+                string strLine = "";
 
-                showMessage("set", tCount.ToString());
+                int tCount = 0;
 
-                // All cells are written, including hidden columns. Values are joined with commas
-                // without quoting, so a value that contains a comma will shift the fields after
-                // it.
-                foreach (DataGridViewCell j in i.Cells)
+                showMessage("init", mGridToExcel.Rows.Count.ToString());
+
+                foreach (DataGridViewRow i in mGridToExcel.Rows)
                 {
-                    strLine = strLine + Convert.ToString(j.Value) + ",";
+                    tCount = tCount + 1;
+
+                    showMessage("set", tCount.ToString());
+
+                    // All cells are written, including hidden columns. Values are joined with commas
+                    // without quoting, so a value that contains a comma will shift the fields after
+                    // it.
+                    foreach (DataGridViewCell j in i.Cells)
+                    {
+                        strLine = strLine + Convert.ToString(j.Value) + ",";
+                    }
+                    if (strLine.Length > 0)
+                    {
+                        // Removes the trailing comma added after the last cell.
+                        strLine = strLine.Substring(0, strLine.Length - 1);
+                    }
+                    sw.WriteLine(strLine);
+                    strLine = "";
+
+
+
                 }
-                if (strLine.Length > 0)
-                {
-                    // Removes the trailing comma added after the last cell.
-                    strLine = strLine.Substring(0, strLine.Length - 1);
-                }
-                sw.WriteLine(strLine);
-                strLine = "";
-
-
-
             }
-
-            sw.Close();
+            finally
+            {
+                sw.Close();
+            }
 
             Pubvar.MyMsgbox("文件导入完成。");
 

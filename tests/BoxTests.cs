@@ -15,11 +15,12 @@ namespace DALSATIA.Tests
         }
 
         [Fact]
-        public void Choose20LoadsThroughTheScreenAndCancelCloses()
+        public void Choose20LoadsThroughTheScreenReturnsWithoutSubscriberAndCancelCloses()
         {
             Chooser20 tBox = Show(new Chooser20());
             WaitFor(() => tBox.Calls.Count == 2 && !tBox.loadState1.Visible);
             Assert.Equal(new[] { "GetServerData", "DisplayData" }, tBox.Calls);
+            tBox.Return();
             tBox.buttonEsc1.PerformClick();
             Assert.True(tBox.IsDisposed);
         }

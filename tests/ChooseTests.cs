@@ -45,9 +45,10 @@ namespace DALSATIA.Tests
         }
 
         [Fact]
-        public void ReturnHandsRestValueToTheSubscriber()
+        public void ReturnHandsRestValueToTheSubscriberAndDoesNothingWithoutOne()
         {
             Chooser tBox = Show(new Chooser());
+            tBox.Return();
             List<string> tGot = null;
             tBox.myevent += delegate(List<string> tValues) { tGot = tValues; };
             tBox.RestValue.Add("A001");
