@@ -92,7 +92,7 @@ namespace DALSATIA
         public List<string> RestValue = new List<string>();
         
  
-        private  mydelegate b = null;
+        private mydelegate mReturnHandlers = null;
         /// <summary>  
         /// /声明公共委托事件  
         /// </summary>  
@@ -101,12 +101,12 @@ namespace DALSATIA
             add
             {
                 // Handlers are combined, so a handler added twice runs twice on each Return call.
-                b = (mydelegate)Delegate.Combine(b, value);
+                mReturnHandlers += value;
             }
 
             remove
             {
-                b = (mydelegate)Delegate.Remove(b, value);
+                mReturnHandlers -= value;
             }
         }
         /// <summary>
@@ -120,7 +120,7 @@ namespace DALSATIA
         /// </summary>
         public void Return()
         {
-            this.b?.Invoke(this.RestValue);
+            this.mReturnHandlers?.Invoke(this.RestValue);
         }
         #region 事件
 

@@ -17,19 +17,19 @@ namespace DALSATIA
 		public delegate void mydelegate(List<string> str);
 		/// <summary>
 		/// Add and remove are synchronized on this instance, so threads attaching handlers at the
-		/// same time do not lose updates to f.
+		/// same time do not lose updates to mReturnHandlers.
 		/// </summary>
 		public event mydelegate myevent
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				f += value;
+				mReturnHandlers += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				f -= value;
+				mReturnHandlers -= value;
 			}
 		}
 
@@ -37,7 +37,7 @@ namespace DALSATIA
         /// Filled by the form before Return raises myevent.
         /// </summary>
         public List<string> RestValue = new List<string>();
-        private mydelegate f;
+        private mydelegate mReturnHandlers;
 
         private int mRecId = 0;
         public int RecId
@@ -67,9 +67,9 @@ namespace DALSATIA
         }
         public void Return()
         {
-            // With no handler attached, f is null and nothing is raised; the whole RestValue list is
-            // passed to every handler.
-            f?.Invoke(RestValue);
+            // With no handler attached, mReturnHandlers is null and nothing is raised; the whole
+            // RestValue list is passed to every handler.
+            mReturnHandlers?.Invoke(RestValue);
         }
 		private System.ComponentModel.IContainer components;
 		public ButtonSelect buttonSelect1;
