@@ -56,7 +56,6 @@ namespace DALSATIA
 
         private void FrmFind_Load(object sender, EventArgs e)
         {
-            int nCols= dtGrdView.Columns.Count;
             cmbSelect.Items.Add("所有列"); //查找时只选择所有列
             foreach (DataGridViewColumn col in dtGrdView.Columns)
             {

@@ -337,7 +337,7 @@ namespace DALSATIA
             loadState1.showMsg = "正在导出文件...";
             // optMode 1 means Excel and 2 means text, and loadState1_GetServerDatas reads it back
             // to choose the writer.
-            loadState1.optMode = rbnExcel.Checked ? 1 : 2; ;
+            loadState1.optMode = rbnExcel.Checked ? 1 : 2;
             loadState1.start();
         }
 
